@@ -1,0 +1,11 @@
+namespace AppSettingsGenerator.Targets
+{
+	using CommonGenerator;
+
+	public class AppSettingsGeneratorTask: CommonGeneratorTask<Generator>
+	{
+		public AppSettingsGeneratorTask()
+		{
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Schema;
+using Xml.Schema.Linq;
+using System.Diagnostics;
+namespace schemas.microsoft.com.developer.msbuild.Item2003 {
+	/// <summary>Represents element &lt;PlatformName&gt; in/derived from namespace 'http://schemas.microsoft.com/developer/msbuild/2003'.</summary>
+	public class PlatformName : Property, Xml.Schema.Linq.IXMetaData {
+		public static explicit operator PlatformName(XElement xe) { return Xml.Schema.Linq.XTypedServices.ToXTypedElement<PlatformName, StringPropertyType>(xe, LinqToXsdTypeManager.Instance); }
+		public PlatformName() : base() { SetInnerType(new StringPropertyType());}
+		public PlatformName(StringPropertyType content) : base() { SetInnerType(content);}
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		private StringPropertyType ContentField;
+		public override XElement Untyped { 
+			set {
+				base.Untyped = value;
+				ContentField.Untyped = value;
+			}
+			get {
+				return base.Untyped;
+			}
+		}
+		public StringPropertyType Content { get {return ContentField;}}
+		public string TypedValue {
+			get { return ContentField.TypedValue; }
+			set { ContentField.TypedValue = value;}
+		}
+		public string Condition {
+			get { return ContentField.Condition; }
+			set { ContentField.Condition = value;}
+		}
+		#region IXMetaData Members
+		Dictionary<XName, System.Type> IXMetaData.LocalElementsDictionary { get { return ((IXMetaData)Content).LocalElementsDictionary;}}
+		XTypedElement IXMetaData.Content { get { return Content; } }
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		XName IXMetaData.SchemaName { get { return XName.Get("PlatformName", "http://schemas.microsoft.com/developer/msbuild/2003"); }}
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		SchemaOrigin IXMetaData.TypeOrigin { get { return SchemaOrigin.Element; }}
+		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+		ILinqToXsdTypeManager IXMetaData.TypeManager { get {return LinqToXsdTypeManager.Instance;}}
+		#endregion
+		public static PlatformName Load(string xmlFile) { return Xml.Schema.Linq.XTypedServices.Load<PlatformName, StringPropertyType>(xmlFile, LinqToXsdTypeManager.Instance); }
+		public static PlatformName Parse(string xml) { return Xml.Schema.Linq.XTypedServices.Parse<PlatformName, StringPropertyType>(xml, LinqToXsdTypeManager.Instance); }
+		public override Xml.Schema.Linq.XTypedElement Clone() { return new PlatformName((StringPropertyType)Content.Clone());}
+		private void SetInnerType(StringPropertyType ContentField) {
+			this.ContentField = (StringPropertyType)Xml.Schema.Linq.XTypedServices.GetCloneIfRooted(ContentField);
+			Xml.Schema.Linq.XTypedServices.SetName(this, this.ContentField);
+		}
+		Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() { return Xml.Schema.Linq.ContentModelEntity.Default; }
+	}
+}

@@ -1,0 +1,9 @@
+using ICSharpCode.NRefactory.Ast;
+
+namespace AstHelpers
+{
+    public interface ICodeGenerator : ICSharpCode.NRefactory.IAstVisitor
+    {
+        CompilationUnit CompilationUnit { get; }
+    }
+}

@@ -1,0 +1,8 @@
+namespace StrongConfigGenerator.Targets
+{
+    using CommonGenerator;
+    
+    public class StrongConfigGeneratorTask : CommonGenerator.CommonGeneratorTask<Generator>
+    {
+    }
+}
