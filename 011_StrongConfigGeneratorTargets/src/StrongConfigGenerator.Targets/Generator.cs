@@ -11,7 +11,7 @@ namespace StrongConfigGenerator.Targets
     using System.Xml.Linq;
     using CommonGenerator;
     
-    public class Generator : CommonGenerator.CommonGenerator
+    public class Generator : CommonGenerator
     {
         public override void WriteClass(TextWriter writer)
         {

@@ -2,7 +2,7 @@ namespace StrongConfigGenerator.Targets
 {
     using CommonGenerator;
     
-    public class StrongConfigGeneratorTask : CommonGenerator.CommonGeneratorTask<Generator>
+    public class StrongConfigGeneratorTask : CommonGeneratorTask<Generator>
     {
     }
 }
