@@ -101,7 +101,7 @@ namespace InterfaceExtractor.Targets
 
     public override object VisitNamespaceDeclaration(NamespaceDeclaration namespaceDeclaration, object data)
     {
-      context.NsStack.Push(new NamespaceDeclaration(namespaceDeclaration.Name));
+      context.NsStack.Push(new NamespaceDeclaration(context.HasCurrentNamespace ? context.CurrentNamespace.Name + "." + namespaceDeclaration.Name : namespaceDeclaration.Name));
       base.VisitNamespaceDeclaration(namespaceDeclaration, data);
       _CompilationUnit.AddChild(context.CurrentNamespace);
       context.NsStack.Pop();

@@ -102,7 +102,7 @@ namespace PropertiesExtractor.Targets
 
         public override object VisitNamespaceDeclaration(NamespaceDeclaration namespaceDeclaration, object data)
         {
-            this.context.NsStack.Push(new NamespaceDeclaration(namespaceDeclaration.Name));
+            this.context.NsStack.Push(new NamespaceDeclaration(context.HasCurrentNamespace ? context.CurrentNamespace.Name + "." + namespaceDeclaration.Name : namespaceDeclaration.Name));
             base.VisitNamespaceDeclaration(namespaceDeclaration, data);
             this._CompilationUnit.AddChild(this.context.CurrentNamespace);
             this.context.NsStack.Pop();
