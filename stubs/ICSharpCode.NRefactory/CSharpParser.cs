@@ -12,7 +12,7 @@ using TypeOfExpression = ICSharpCode.NRefactory.Ast.TypeOfExpression;
 
 namespace ICSharpCode.NRefactory
 {
-    public class CSharpParser : IParser
+    internal class CSharpParser : IParser
     {
         private readonly string fileName;
 

@@ -11,7 +11,7 @@ using Attribute = ICSharpCode.NRefactory.Ast.Attribute;
 
 namespace ICSharpCode.NRefactory
 {
-    public class VBNetParser : IParser
+    internal class VBNetParser : IParser
     {
         private readonly string fileName;
 

@@ -21,7 +21,7 @@ namespace ICSharpCode.NRefactory.Visitors
 {
     public abstract class AbstractAstVisitor : IAstVisitor
     {
-        protected object VisitChildren(AbstractNode node, object data)
+        private object VisitChildren(AbstractNode node, object data)
         {
             foreach (var child in node.Children)
                 child.AcceptVisitor(this, data);
