@@ -123,12 +123,12 @@ End Namespace";
 
         [Theory]
         [InlineData("Person.cs", @"using Genuilder;
-namespace Demo { namespace Parts {
-    [ExtractProperties]
-    public partial class Person { public string Name { get; set; } public int Age { get { return 1; } } }
-} }")]
+namespace Demo.Parts;
+[ExtractProperties]
+public partial class Person { public string Name { get; set; } public int Age { get { return 1; } } }")]
         [InlineData("Person.vb", @"Imports Genuilder
-Namespace Demo.Parts
+Namespace Demo
+Namespace Parts
     <ExtractProperties>
     Partial Public Class Person
         Public Property Name As String
@@ -138,6 +138,7 @@ Namespace Demo.Parts
             End Get
         End Property
     End Class
+End Namespace
 End Namespace")]
         public void PropertiesExtractorTaskWritesAClassOfPropertyNames(string name, string source)
         {
