@@ -2,14 +2,14 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
     
     
     /// <summary>Element GenerateDeploymentManifest.</summary>
-    public class GenerateDeploymentManifest : Task, System.Xml.Schema.Linq.IXMetaData {
+    public class GenerateDeploymentManifest : Task, Xml.Schema.Linq.IXMetaData {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary = new System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type>();
         
         /// <summary>Explicit cast from XElement to GenerateDeploymentManifest.</summary>
         ///<param name="xe">XElement (XML Element) instance</param>
         public static explicit operator GenerateDeploymentManifest(System.Xml.Linq.XElement xe) {
-            return System.Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateDeploymentManifest>(xe, LinqToXsdTypeManager.Instance);
+            return Xml.Schema.Linq.XTypedServices.ToXTypedElement<GenerateDeploymentManifest>(xe, LinqToXsdTypeManager.Instance);
         }
         
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]
@@ -32,7 +32,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string AssemblyName {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("AssemblyName", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("AssemblyName", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -49,7 +49,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string AssemblyVersion {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("AssemblyVersion", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("AssemblyVersion", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -66,7 +66,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public object CreateDesktopShortcut {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("CreateDesktopShortcut", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("CreateDesktopShortcut", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -83,7 +83,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string DeploymentUrl {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("DeploymentUrl", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("DeploymentUrl", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -100,7 +100,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string Description {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("Description", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("Description", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -117,7 +117,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public object DisallowUrlActivation {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("DisallowUrlActivation", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("DisallowUrlActivation", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -134,7 +134,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string EntryPoint {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("EntryPoint", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("EntryPoint", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -151,7 +151,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string ErrorReportUrl {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("ErrorReportUrl", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("ErrorReportUrl", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -168,7 +168,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string InputManifest {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("InputManifest", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("InputManifest", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -185,7 +185,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public object Install {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("Install", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("Install", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -202,7 +202,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public object MapFileExtensions {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("MapFileExtensions", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("MapFileExtensions", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -219,7 +219,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string MaxTargetPath {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("MaxTargetPath", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("MaxTargetPath", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -236,7 +236,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string MinimumRequiredVersion {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("MinimumRequiredVersion", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("MinimumRequiredVersion", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -253,7 +253,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string OutputManifest {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("OutputManifest", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("OutputManifest", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -270,7 +270,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string Platform {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("Platform", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("Platform", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -287,7 +287,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string Product {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("Product", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("Product", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -304,7 +304,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string Publisher {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("Publisher", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("Publisher", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -321,7 +321,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string SuiteName {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("SuiteName", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("SuiteName", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -338,7 +338,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string SupportUrl {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("SupportUrl", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("SupportUrl", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -355,7 +355,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string TargetCulture {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("TargetCulture", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("TargetCulture", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -372,7 +372,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string TargetFrameworkVersion {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("TargetFrameworkVersion", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("TargetFrameworkVersion", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -389,7 +389,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public object TrustUrlParameters {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("TrustUrlParameters", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("TrustUrlParameters", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -406,7 +406,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public object UpdateEnabled {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("UpdateEnabled", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<object>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("UpdateEnabled", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -423,7 +423,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string UpdateInterval {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("UpdateInterval", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("UpdateInterval", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -440,7 +440,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string UpdateMode {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("UpdateMode", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("UpdateMode", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -457,7 +457,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         public string UpdateUnit {
             get {
                 System.Xml.Linq.XAttribute a = this.Attribute(System.Xml.Linq.XName.Get("UpdateUnit", ""));
-                return System.Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
+                return Xml.Schema.Linq.XTypedServices.ParseValue<string>(a,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
             }
             set {
                 this.SetAttribute(System.Xml.Linq.XName.Get("UpdateUnit", ""), value,((System.Xml.Schema.XmlSchemaDatatype)(System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(System.Xml.Schema.XmlTypeCode.AnyAtomicType).Datatype)));
@@ -470,7 +470,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> System.Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
+        System.Collections.Generic.Dictionary<System.Xml.Linq.XName, System.Type> Xml.Schema.Linq.IXMetaData.LocalElementsDictionary {
             get {
                 return localElementDictionary;
             }
@@ -478,7 +478,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
 
         /// <summary>Returns XML schema name instance for strong-typed XTypedElement instance.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Linq.XName System.Xml.Schema.Linq.IXMetaData.SchemaName {
+        System.Xml.Linq.XName Xml.Schema.Linq.IXMetaData.SchemaName {
             get {
                 return System.Xml.Linq.XName.Get("GenerateDeploymentManifest", "http://schemas.microsoft.com/developer/msbuild/2003");
             }
@@ -486,15 +486,15 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
 
         /// <summary>Returns origin of xml schema component that the strong-typed XTypedElement represent, that is, indicates whether the schema component derived from XSD schema or is of anonymous type.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.SchemaOrigin System.Xml.Schema.Linq.IXMetaData.TypeOrigin {
+        Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return System.Xml.Schema.Linq.SchemaOrigin.Element;
+                return Xml.Schema.Linq.SchemaOrigin.Element;
             }
         }
 
         /// <summary>Returns reference of schema type manager associated with strong-typed XTypedElement.</summary>
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        System.Xml.Schema.Linq.ILinqToXsdTypeManager System.Xml.Schema.Linq.IXMetaData.TypeManager {
+        Xml.Schema.Linq.ILinqToXsdTypeManager Xml.Schema.Linq.IXMetaData.TypeManager {
             get {
                 return LinqToXsdTypeManager.Instance;
             }
@@ -504,25 +504,25 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         ///<param name="xmlFile">The URI location of the file containing the XML data.</param>
         ///<returns>GenerateDeploymentManifest instance represeting the XML data in the file</returns>
         public static GenerateDeploymentManifest Load(string xmlFile) {
-            return System.Xml.Schema.Linq.XTypedServices.Load<GenerateDeploymentManifest>(xmlFile);
+            return Xml.Schema.Linq.XTypedServices.Load<GenerateDeploymentManifest>(xmlFile);
         }
         
         /// <summary>Create an instance of GenerateDeploymentManifest from a string containing XML.</summary>
         ///<param name="xml">string containing the XML to parse into the new GenerateDeploymentManifest instance</param>
         ///<returns>GenerateDeploymentManifest instance representing the XML string</returns>
         public static GenerateDeploymentManifest Parse(string xml) {
-            return System.Xml.Schema.Linq.XTypedServices.Parse<GenerateDeploymentManifest>(xml);
+            return Xml.Schema.Linq.XTypedServices.Parse<GenerateDeploymentManifest>(xml);
         }
         
         /// <summary>Create a copy of the current GenerateDeploymentManifest instance.</summary>
         ///<returns>new GenerateDeploymentManifest instance copied from current instance</returns>
-        public override System.Xml.Schema.Linq.XTypedElement Clone() {
-            return System.Xml.Schema.Linq.XTypedServices.CloneXTypedElement<GenerateDeploymentManifest>(this);
+        public override Xml.Schema.Linq.XTypedElement Clone() {
+            return Xml.Schema.Linq.XTypedServices.CloneXTypedElement<GenerateDeploymentManifest>(this);
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]
-        System.Xml.Schema.Linq.ContentModelEntity System.Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return System.Xml.Schema.Linq.ContentModelEntity.Default;
+        Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
+            return Xml.Schema.Linq.ContentModelEntity.Default;
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Linq;
-using System.Xml.Schema.Linq;
+using Xml.Schema.Linq;
 using System.Xml.Schema;
 using System.Collections.Generic;
 namespace schemas.microsoft.com.developer.msbuild.Item2003
