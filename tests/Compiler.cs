@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using Microsoft.CodeAnalysis;
 using Microsoft.CodeAnalysis.CSharp;
 using Microsoft.CodeAnalysis.VisualBasic;
@@ -9,7 +10,7 @@ using Microsoft.CodeAnalysis.VisualBasic;
 namespace Genuilder.Tests
 {
     /// <summary>
-    /// Compiles sources in memory against the assemblies of the running tests, and fails with the compiler's errors.
+    /// Compiles sources in memory against the assemblies of the running tests (Genuilder.dll among them), and fails with the compiler's errors.
     /// </summary>
     public static class Compiler
     {
@@ -34,6 +35,15 @@ namespace Genuilder.Tests
             if (errors.Count > 0)
                 throw new InvalidOperationException(string.Join(Environment.NewLine, errors));
             return compilation;
+        }
+
+        public static Assembly Load(this Compilation compilation)
+        {
+            using (var stream = new MemoryStream())
+            {
+                compilation.Emit(stream);
+                return Assembly.Load(stream.ToArray());
+            }
         }
 
         public static IEnumerable<string> PropertyNames(this Compilation compilation, string typeMetadataName)

@@ -5,9 +5,6 @@ using System.Reflection;
 using AstHelpers;
 using InterfaceExtractor.Targets;
 using Microsoft.Build.Utilities;
-using Microsoft.CodeAnalysis;
-using Microsoft.CodeAnalysis.CSharp;
-using Microsoft.CodeAnalysis.VisualBasic;
 using PropertiesExtractor.Targets;
 using Xunit;
 
@@ -33,21 +30,8 @@ namespace Genuilder.Tests
             return task;
         }
 
-        // Compiles the sources together with references to the running framework and Genuilder.dll, and loads the assembly.
-        private static Assembly Compile(bool vb, params string[] sources)
-        {
-            var references = ((string)AppContext.GetData("TRUSTED_PLATFORM_ASSEMBLIES")).Split(Path.PathSeparator)
-                .Select(p => MetadataReference.CreateFromFile(p));
-            Compilation compilation = vb
-                ? VisualBasicCompilation.Create("vb", sources.Select(s => VisualBasicSyntaxTree.ParseText(s)), references,
-                    new VisualBasicCompilationOptions(OutputKind.DynamicallyLinkedLibrary))
-                : CSharpCompilation.Create("cs", sources.Select(s => CSharpSyntaxTree.ParseText(s)), references,
-                    new CSharpCompilationOptions(OutputKind.DynamicallyLinkedLibrary));
-            using var stream = new MemoryStream();
-            var result = compilation.Emit(stream);
-            Assert.True(result.Success, string.Join("\n", result.Diagnostics) + "\n" + string.Join("\n", sources));
-            return Assembly.Load(stream.ToArray());
-        }
+        private static Assembly Compile(bool vb, params string[] sources) =>
+            (vb ? Compiler.VisualBasic(sources) : Compiler.CSharp(sources)).Load();
 
         private static string[] PublicMembers(Type type) =>
             type.GetMembers(BindingFlags.Public | BindingFlags.Static | BindingFlags.Instance | BindingFlags.DeclaredOnly).Where(m => !(m is MethodInfo method && method.IsSpecialName)).Select(m => m.Name).OrderBy(n => n).ToArray();
