@@ -161,5 +161,26 @@ namespace Genuilder.Tests
             Assert.Contains("aspnetdb.mdf", ConsoleApplication1.Settings.ConnectionStrings.LocalSqlServer.ConnectionString);
             Assert.NotNull(ConsoleApplication1.Sections.Startup);
         }
+
+        [Fact]
+        public void ProgramPrintsWhatItsConfigHolds()
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                typeof(ConsoleApplication1.Sections).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+
+            Assert.Contains("Settings.AppSettings.SomeKey: SomeValue", output.ToString());
+            Assert.Contains("AppConfigSettings.SomeKey: SomeValue", output.ToString());
+            Assert.Contains("Sections.Appsettings: SomeKey=SomeValue", output.ToString());
+            Assert.Contains("aspnetdb.mdf", output.ToString());
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 
 namespace ConsoleApplication1
@@ -6,7 +7,14 @@ namespace ConsoleApplication1
     {
         static void Main(string[] args)
         {
-            
+            Console.WriteLine("Settings.AppSettings.SomeKey: {0}", Settings.AppSettings.SomeKey);
+            Console.WriteLine("Settings.ConnectionStrings.LocalSqlServer: {0}", Settings.ConnectionStrings.LocalSqlServer.ConnectionString);
+            Console.WriteLine("Sections.Startup: {0}", Sections.Startup.SectionInformation.Name);
+            foreach (KeyValueConfigurationElement setting in Sections.Appsettings.Settings)
+            {
+                Console.WriteLine("Sections.Appsettings: {0}={1}", setting.Key, setting.Value);
+            }
+            Console.WriteLine("AppConfigSettings.SomeKey: {0}", AppConfigSettings.SomeKey);
         }
     }
 
