@@ -71,14 +71,15 @@ namespace AppSettingsGenerator.Targets
 		private string Normalize(string name)
 		{
 			TextInfo textInfo = Thread.CurrentThread.CurrentCulture.TextInfo;
-			string[] splits = name.Split(' ');
+			string[] splits = name.Split(new[] { ' ', ':', '.', '-' });
 			IEnumerable<string> capitalized = splits.Select(split => split.ToCharArray())
 				.Select((array, i) => {
 						if (i != 0 && array.Length > 0) array[0] = textInfo.ToUpper(array[0]);
 						return array;
 					})
 				.Select(array => new string(array));
-			return string.Join(string.Empty, capitalized.ToArray());
+			string result = string.Join(string.Empty, capitalized.ToArray());
+			return result.Length > 0 && char.IsDigit(result[0]) ? "_" + result : result;
 		}
 	}
 }
