@@ -127,7 +127,7 @@ namespace EnvironmentFile.Targets
         private Dictionary<string, string> Parse(string environmentText)
         {
             Dictionary<string, string> dict = new Dictionary<string, string>();
-            Regex regEx = new Regex(@"^([^=]+)=(.*)$", RegexOptions.Multiline);
+            Regex regEx = new Regex(@"^([^=\r\n]+)=(.*)$", RegexOptions.Multiline);
 
             foreach (Match m in regEx.Matches(environmentText))
             {
