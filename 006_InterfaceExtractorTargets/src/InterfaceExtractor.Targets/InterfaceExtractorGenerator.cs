@@ -110,7 +110,7 @@ namespace InterfaceExtractor.Targets
 
     public override object VisitMethodDeclaration(MethodDeclaration methodDeclaration, object data)
     {
-      if ((methodDeclaration.Modifier & Modifiers.VisibilityMask) != Modifiers.Public)
+      if ((methodDeclaration.Modifier & Modifiers.VisibilityMask) != Modifiers.Public || (methodDeclaration.Modifier & Modifiers.Static) != 0)
       {
         return null;
       }
@@ -132,7 +132,7 @@ namespace InterfaceExtractor.Targets
     {
       var target = context.CurrentType;
 
-      if ((eventDeclaration.Modifier & Modifiers.VisibilityMask) != Modifiers.Public)
+      if ((eventDeclaration.Modifier & Modifiers.VisibilityMask) != Modifiers.Public || (eventDeclaration.Modifier & Modifiers.Static) != 0)
       {
         return null;
       }
@@ -149,7 +149,7 @@ namespace InterfaceExtractor.Targets
 
     public override object VisitPropertyDeclaration(PropertyDeclaration propertyDeclaration, object data)
     {
-      if ((propertyDeclaration.Modifier & Modifiers.VisibilityMask) != Modifiers.Public)
+      if ((propertyDeclaration.Modifier & Modifiers.VisibilityMask) != Modifiers.Public || (propertyDeclaration.Modifier & Modifiers.Static) != 0)
       {
         return null;
       }
