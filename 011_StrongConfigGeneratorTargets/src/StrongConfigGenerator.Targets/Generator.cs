@@ -88,13 +88,13 @@ namespace StrongConfigGenerator.Targets
 
             catch (FileNotFoundException ex)
             {
-                var tex = (TypeLoadException) ex.InnerException;
-                return tex.TypeName;
+                var tex = ex.InnerException as TypeLoadException;
+                return tex != null ? tex.TypeName : null;
             }
             catch (ConfigurationErrorsException ex)
             {
-                var tex = (TypeLoadException) ex.InnerException;
-                return tex.TypeName;
+                var tex = ex.InnerException as TypeLoadException;
+                return tex != null ? tex.TypeName : null;
             }
         }
 
@@ -111,13 +111,13 @@ namespace StrongConfigGenerator.Targets
             }
             catch (FileNotFoundException ex)
             {
-                var tex = (TypeLoadException) ex.InnerException;
-                return tex.TypeName;
+                var tex = ex.InnerException as TypeLoadException;
+                return tex != null ? tex.TypeName : null;
             }
             catch (ConfigurationErrorsException ex)
             {
-                var tex = (TypeLoadException) ex.InnerException;
-                return tex.TypeName;
+                var tex = ex.InnerException as TypeLoadException;
+                return tex != null ? tex.TypeName : null;
             }
         }
 
