@@ -29,6 +29,8 @@ namespace Genuilder.Tests
   <appSettings>
     <add key=""FirstKey"" value=""1"" />
     <add key=""second key"" value=""2"" />
+    <add key=""Logging:Level"" value=""3"" />
+    <add key=""2nd.retry-count"" value=""4"" />
   </appSettings>
   <connectionStrings>
     <add name=""Main"" connectionString=""Data Source=main"" />
@@ -65,12 +67,12 @@ namespace Genuilder.Tests
         {
             var csharp = Compiler.CSharp(RunGenerator(RunAppSettings, AppConfig, "C#", out var result));
             Assert.True(result);
-            Assert.Equal(new[] { "FirstKey", "secondKey" }, csharp.PropertyNames("Demo.Settings+AppSettings"));
+            Assert.Equal(new[] { "FirstKey", "secondKey", "LoggingLevel", "_2ndRetryCount" }, csharp.PropertyNames("Demo.Settings+AppSettings"));
             Assert.Equal(new[] { "LocalSqlServer", "Main" }, csharp.PropertyNames("Demo.Settings+ConnectionStrings"));
 
             var vb = Compiler.VisualBasic(RunGenerator(RunAppSettings, AppConfig, "VB", out result));
             Assert.True(result);
-            Assert.Equal(new[] { "FirstKey", "secondKey" }, vb.PropertyNames("Demo.Settings+AppSettings"));
+            Assert.Equal(new[] { "FirstKey", "secondKey", "LoggingLevel", "_2ndRetryCount" }, vb.PropertyNames("Demo.Settings+AppSettings"));
             Assert.Empty(_Engine.Errors);
         }
 
@@ -89,8 +91,10 @@ namespace Genuilder.Tests
   <configSections>
     <section name=""custom.section"" type=""Demo.CustomSection, System.Configuration.ConfigurationManager"" />
     <section name=""absent"" type=""Demo.AbsentSection, System.Configuration.ConfigurationManager"" />
+    <section name=""external"" type=""Other.ExternalSection, Other.Missing"" />
   </configSections>
-  <custom.section />");
+  <custom.section />
+  <external />");
             var custom = "namespace Demo { public class CustomSection : System.Configuration.ConfigurationSection { } }";
 
             var compilation = Compiler.CSharp(RunGenerator(RunStrongConfig, config, "C#", out var result), custom);
@@ -117,7 +121,7 @@ namespace Genuilder.Tests
         [Fact]
         public void ReplaceTokensTakesTheValuesOfTheEnvironmentFile()
         {
-            var task = ReplaceTokens("<add key=\"Server\" value=\"#{Server}\" /><add key=\"Port\" value=\"#{Port}\" />", "Server=db.local\r\nPort=1433\n");
+            var task = ReplaceTokens("<add key=\"Server\" value=\"#{Server}\" /><add key=\"Port\" value=\"#{Port}\" />", "# staging\r\nServer=db.local\r\nPort=1433\n");
 
             Assert.True(task.Execute());
 

@@ -51,6 +51,9 @@ namespace Demo
             public int Count { get; private set; }
             public event EventHandler Changed;
             private void Hidden() { }
+            public static void Reset() { }
+            public static int Instances { get; set; }
+            public static event EventHandler Created;
         }
         public class Plain { public void Other() { } }
         [ExtractInterface(typeof(IOther))]
@@ -73,6 +76,10 @@ Namespace Demo.Parts
         Public Event Changed As EventHandler
         Private Sub Hidden()
         End Sub
+        Public Shared Sub Reset()
+        End Sub
+        Public Shared Property Instances As Integer
+        Public Shared Event Created As EventHandler
     End Class
     Public Class Plain
         Public Sub Other()
