@@ -39,16 +39,13 @@ namespace InterfaceExtractor.Targets
         EnsureUsingIsPresent(use);
       }
 
-      var o = base.VisitCompilationUnit(compilationUnit, data);
-      return o;
+      return base.VisitCompilationUnit(compilationUnit, data);
     }
 
     public static Attribute GetExtractInterfaceAttribute(TypeDeclaration declaration)
     {
       var atts = declaration.Attributes.SelectMany(s => s.Attributes);
-      var att = atts.FirstOrDefault(a => a.Name.EndsWith(typeof(Genuilder.ExtractInterface).Name));
-
-      return att;
+      return atts.FirstOrDefault(a => a.Name.EndsWith(typeof(Genuilder.ExtractInterface).Name));
     }
 
     public static TypeReference GetGeneratedInterface(Attribute attribute)
@@ -62,8 +59,7 @@ namespace InterfaceExtractor.Targets
       if (att == null)
         return null;
       
-      var res = att.PositionalArguments.Count > 0 ? GetGeneratedInterface(att).Type : "I" + declaration.Name;
-      return res;
+      return att.PositionalArguments.Count > 0 ? GetGeneratedInterface(att).Type : "I" + declaration.Name;
     }
 
     public override object VisitTypeDeclaration(TypeDeclaration typeDeclaration, object data)

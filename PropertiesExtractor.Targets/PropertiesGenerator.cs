@@ -64,8 +64,7 @@ namespace PropertiesExtractor.Targets
                 EnsureUsingIsPresent(@using);
             }
 
-            var result = base.VisitCompilationUnit(compilationUnit, data);
-            return result;
+            return base.VisitCompilationUnit(compilationUnit, data);
         }
 
         public override object VisitTypeDeclaration(TypeDeclaration typeDeclaration, object data)
