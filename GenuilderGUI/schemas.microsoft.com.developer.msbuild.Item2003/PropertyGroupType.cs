@@ -418,7 +418,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return ((Xml.Schema.Linq.SchemaOrigin)(3));
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
