@@ -170,6 +170,12 @@ namespace Genuilder.Tests
             Assert.Equal("lines.txt", M.ReadLinesFromFile.Load(Write("r.xml", "<ReadLinesFromFile xmlns='" + Ns + "' File='lines.txt' />")).File);
             Assert.Equal("a.dll", M.RegisterAssembly.Load(Write("g.xml", "<RegisterAssembly xmlns='" + Ns + "' Assemblies='a.dll' />")).Assemblies);
             Assert.Equal("obj", M.RemoveDir.Load(Write("d.xml", "<RemoveDir xmlns='" + Ns + "' Directories='obj' />")).Directories);
+
+            foreach (Type task in typeof(M.Task).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(M.Task))))
+            {
+                var metaData = (IXMetaData)Activator.CreateInstance(task);
+                Assert.Equal(typeof(M.TaskType.OutputLocalType), metaData.LocalElementsDictionary[XName.Get("Output", Ns)]);
+            }
         }
 
         [Fact]

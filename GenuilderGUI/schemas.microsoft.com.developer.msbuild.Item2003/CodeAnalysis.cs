@@ -343,7 +343,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
             return global::Xml.Schema.Linq.XTypedServices.CloneXTypedElement<global::schemas.microsoft.com.developer.msbuild.Item2003.CodeAnalysis>(this);
         }
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return global::Xml.Schema.Linq.ContentModelEntity.Default;

@@ -237,7 +237,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", MsBuildNamespace), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", MsBuildNamespace), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

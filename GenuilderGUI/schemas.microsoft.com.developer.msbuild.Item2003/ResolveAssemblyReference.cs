@@ -334,7 +334,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         #endregion
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof (void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof (TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel() {

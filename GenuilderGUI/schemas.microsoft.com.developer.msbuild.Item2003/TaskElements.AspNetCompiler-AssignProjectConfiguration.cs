@@ -218,7 +218,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -294,7 +294,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -400,7 +400,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {

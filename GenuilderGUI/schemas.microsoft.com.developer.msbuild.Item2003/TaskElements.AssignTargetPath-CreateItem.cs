@@ -93,7 +93,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -189,7 +189,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -285,7 +285,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -407,7 +407,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -503,7 +503,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -612,7 +612,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

@@ -114,7 +114,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
 		#endregion
 		#region local element dictionary build
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
 		}
 		#endregion
 		ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -239,7 +239,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
 		#endregion
 		#region local element dictionary build
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
 		}
 		#endregion
 		ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -364,7 +364,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
 		#endregion
 		#region local element dictionary build
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
 		}
 		#endregion
 		ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }
@@ -621,7 +621,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
 		#endregion
 		#region local element dictionary build
 		private static void BuildElementDictionary() {
-			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+			localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
 		}
 		#endregion
 		ContentModelEntity IXMetaData.GetContentModel() { return ContentModelEntity.Default; }

@@ -129,7 +129,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -259,7 +259,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -494,7 +494,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()
@@ -639,7 +639,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003
 
         private static void BuildElementDictionary()
         {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         ContentModelEntity IXMetaData.GetContentModel()

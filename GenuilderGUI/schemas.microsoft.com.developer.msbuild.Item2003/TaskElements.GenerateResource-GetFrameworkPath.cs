@@ -185,7 +185,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         
         // Populate the element dictionary.
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -297,7 +297,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         
         // Populate the element dictionary.
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -389,7 +389,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         
         // Populate the element dictionary.
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -471,7 +471,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         
         // Populate the element dictionary.
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         Xml.Schema.Linq.ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {

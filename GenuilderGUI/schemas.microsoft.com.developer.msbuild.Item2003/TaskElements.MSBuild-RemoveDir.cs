@@ -53,7 +53,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
             BuildElementDictionary();
         }
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -110,7 +110,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
             BuildElementDictionary();
         }
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -167,7 +167,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
             BuildElementDictionary();
         }
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -224,7 +224,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
             BuildElementDictionary();
         }
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(global::System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
 
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {

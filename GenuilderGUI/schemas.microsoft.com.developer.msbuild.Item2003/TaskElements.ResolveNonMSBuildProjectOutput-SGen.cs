@@ -114,7 +114,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            ResolveNonMSBuildProjectOutput.localElementDictionary.Add(System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            ResolveNonMSBuildProjectOutput.localElementDictionary.Add(System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -252,7 +252,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            ResolveVCProjectOutput.localElementDictionary.Add(System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            ResolveVCProjectOutput.localElementDictionary.Add(System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
@@ -440,7 +440,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            SGen.localElementDictionary.Add(System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            SGen.localElementDictionary.Add(System.Xml.Linq.XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {

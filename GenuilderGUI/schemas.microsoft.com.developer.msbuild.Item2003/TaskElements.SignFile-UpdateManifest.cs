@@ -95,7 +95,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -210,7 +210,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -305,7 +305,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
@@ -410,7 +410,7 @@ namespace schemas.microsoft.com.developer.msbuild.Item2003 {
         }
         
         private static void BuildElementDictionary() {
-            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(void));
+            localElementDictionary.Add(XName.Get("Output", "http://schemas.microsoft.com/developer/msbuild/2003"), typeof(TaskType.OutputLocalType));
         }
         
         ContentModelEntity Xml.Schema.Linq.IXMetaData.GetContentModel() {
